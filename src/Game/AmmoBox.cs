@@ -56,13 +56,13 @@ namespace Game
         }
         public override void DrawBlock(PrimitivesRenderer3D primitivesRenderer, int value, Color color, float size, ref Matrix matrix, DrawBlockEnvironmentData environmentData)
         {
-            int num = MathUtils.Clamp(Terrain.ExtractData(value),0,8);
-            BlocksManager.DrawFlatBlock(primitivesRenderer, value, size*1.0f, ref matrix, this.m_textures[num], color, true, environmentData);
+            int data = MathUtils.Clamp(Terrain.ExtractData(value),0,8);
+            BlocksManager.DrawFlatBlock(primitivesRenderer, value, size, ref matrix, this.m_textures[data], color, true, environmentData);
         }
         public override string GetDisplayName(SubsystemTerrain subsystemTerrain, int value)
         {
-            int number = Terrain.ExtractData(value);
-            return m_displayNames[number];
+            int data = Terrain.ExtractData(value);
+            return m_displayNames[data];
         }
         public override IEnumerable<int> GetCreativeValues()
         {
